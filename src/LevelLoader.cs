@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelLoader : MonoBehaviour
+{
+    public GameObject[] Cargo;
+}
